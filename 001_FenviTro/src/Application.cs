@@ -1,0 +1,25 @@
+using System;
+using System.Runtime.InteropServices;
+
+namespace FenviTro
+{
+    public class Application : IDisposable
+    {
+        internal static Application Instance;
+        /// <summary>
+        /// With no subscribers Dropped is null and nothing runs.
+        /// </summary>
+        internal void OnDrop() { Dropped?.Invoke(); }
+        public event EmptyDelegate Dropped;
+        /// <summary>
+        /// Disposes the shared Instance, not necessarily this object; does nothing while Instance
+        /// is null.
+        /// </summary>
+        void DisplLock() { Instance?.Dispose(); }
+        protected virtual void Dispose([MarshalAsAttribute(UnmanagedType.U1)] bool disposing)
+        {
+            if (disposing) DisplLock();
+        }
+        public void Dispose() { Dispose(true); GC.SuppressFinalize(this); }
+    }
+}

@@ -1,0 +1,39 @@
+using System;
+namespace FenviTro
+{
+	/// <summary>
+	/// Wraps native object parameters. Dispose deletes them unless the pointer is null. There is no
+	/// finalizer, so they are freed only on Dispose.
+	/// </summary>
+	public class ObjParams : IDisposable
+	{
+		internal unsafe EE.Game.ObjParams* @params;
+		protected virtual unsafe void Dispose(bool disposing)
+		{
+			if (disposing)
+			{
+				releaseObjParamsResources();
+			}
+			return;
+		}
+		public void Dispose()
+		{
+			Dispose(true);
+			GC.SuppressFinalize(this);
+		}
+		internal unsafe ObjParams(EE.Game.ObjParams* p)
+			: base()
+		{
+			@params = p;
+		}
+		private unsafe void releaseObjParamsResources()
+		{
+			EE.Game.ObjParams* objPtr0 = @params;
+			if (((long)objPtr0) != 0)
+			{
+				Native.execObjParamsDelete(objPtr0, 1u);
+			}
+			return;
+		}
+	}
+}
