@@ -6,6 +6,21 @@ namespace FenviTro
     public class Application : IDisposable
     {
         internal static Application Instance;
+        internal unsafe EE.Application* app = Native.App;
+        /// <summary>
+        /// The window's title.
+        /// </summary>
+        public unsafe string Name
+        {
+            get { return new string(Module1.name(app)); }
+            set
+            {
+                IntPtr lVal0 = Marshal.StringToHGlobalAnsi(value);
+                Native.execAppName(app, (sbyte*)(void*)lVal0);
+                Marshal.FreeHGlobal(lVal0);
+            }
+        }
+        public unsafe AppFlags Flag { get { return (AppFlags)app->flag; } set { app->flag = (uint)value; } }
         /// <summary>
         /// With no subscribers Dropped is null and nothing runs.
         /// </summary>

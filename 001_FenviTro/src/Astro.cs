@@ -71,8 +71,8 @@ namespace FenviTro
 			}
 		}
 		/// <summary>
-		/// Pos, ImageColor and LightColor have no setters. Each read builds a new wrapper from the
-		/// address of the native field.
+		/// Each read builds a new wrapper from the address of the native field. The Pos and
+		/// ImageColor setters copy the value into the astro; LightColor has no setter.
 		/// </summary>
 		public unsafe Vec Pos
 		{
@@ -82,6 +82,10 @@ namespace FenviTro
 				objPtr0 = (new Vec(&(astro->pos)));
 				return objPtr0;
 			}
+			set
+			{
+				astro->pos = *(value.vec);
+			}
 		}
 		public unsafe Color ImageColor
 		{
@@ -90,6 +94,10 @@ namespace FenviTro
 				Color objPtr0;
 				objPtr0 = (new Color(&(astro->imageColor)));
 				return objPtr0;
+			}
+			set
+			{
+				astro->imageColor = *(value.color);
 			}
 		}
 		/// <summary>
@@ -168,6 +176,14 @@ namespace FenviTro
 		{
 			Dispose(true);
 			GC.SuppressFinalize(this);
+		}
+		/// <summary>
+		/// Asks the engine for a new astro, one of the astros it draws, with its defaults.
+		/// </summary>
+		public unsafe Astro()
+			: base()
+		{
+			astro = Native.execAstroNew();
 		}
 		internal unsafe Astro(EE.Astro* a)
 			: base()

@@ -20,6 +20,14 @@ namespace FenviTro
             color = col;
         }
 
+        /// <summary>
+        /// Allocates a native colour of its own.
+        /// </summary>
+        public unsafe Color(byte r, byte g, byte b, byte a)
+        {
+            color = Module1.Color((EE.Color*)EE.@new(4), r, g, b, a);
+        }
+
        
         /// <summary>
         /// Channel bytes sit in R, G, B, A order at offsets 0 to 3; setters keep only the low 8

@@ -8,10 +8,11 @@ namespace FenviTro
 	}
 
 	/// <summary>
-	/// Bit flags that may be combined with bitwise or; each value takes its own bit from 0 to 17.
+	/// Bit flags that may be combined with bitwise or; each value takes its own bit from 0 to 18.
 	/// </summary>
 	public enum AppFlags
 	{
+		AUTO_DEVICE_DEPTH = 1 << 18,
 		DX_Thread_Safe = 1 << 17,
 		DX_Management = 1 << 16,
 		Allow_RT_Forward = 1 << 15,

@@ -48,7 +48,7 @@ namespace FenviTro
 		/// Builds a new managed string from the native character pointer on every read, so callers
 		/// should cache the result rather than read it in a loop.
 		/// </summary>
-		public unsafe String IOPath { get { return new String(GetIOPath()); } }
+		public unsafe String IOPath { get { return new String(GetIOPath()); } set { SetIOPath(value); } }
 
 		internal unsafe void* Hwnd = null;
 

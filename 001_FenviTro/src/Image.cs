@@ -54,6 +54,16 @@ namespace FenviTro
 			Dispose(true);
 			GC.SuppressFinalize(this);
 		}
+		/// <summary>
+		/// The engine's image cached under name; the same name gives the same native image.
+		/// </summary>
+		public static unsafe Image Cache(string name)
+		{
+			IntPtr lVal0 = System.Runtime.InteropServices.Marshal.StringToHGlobalAnsi(name);
+			EE.Image* res0 = Welvinex.Res.Images.Get((sbyte*)((void*)lVal0));
+			System.Runtime.InteropServices.Marshal.FreeHGlobal(lVal0);
+			return new Image(res0);
+		}
 		internal unsafe Image(EE.Image* img)
 			: base()
 		{

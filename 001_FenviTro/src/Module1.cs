@@ -654,6 +654,16 @@ internal unsafe partial class Module1
     {
         MembClear(memb);
     }
+    internal static void* elm(EE._Memc* memc, int i)
+    {
+        // A _Memc keeps its element count at 0, the element size at 4 and the data pointer at 8.
+        // i is not range-checked here.
+        return *(byte**)((byte*)memc + 8) + i * *(int*)((byte*)memc + 4);
+    }
+    internal static void* elm(EE._Memb* memb, int i)
+    {
+        return MembAddr(memb, i);
+    }
     internal static int Num(EE._Memx* memx)
     {
         // A _Memx keeps a uint index table, laid out as a _Memc, at byte 32. Its count is the
@@ -684,6 +694,11 @@ internal unsafe partial class Module1
         // This allocates through the engine's native Alloc, not the managed heap, so release must
         // go through the engine as well.
         return Alloc(size);
+    }
+    internal static void delete(void* ptr)
+    {
+        // Frees what @new allocated, through the engine as well.
+        FreeMem(ptr);
     }
     internal static float time(EE.Timer* t)
     {
@@ -1386,6 +1401,12 @@ internal unsafe partial class Module1
         var pthis = rect;
         return pthis;
     }
+    internal static EE.Rect* Rect(EE.Rect* pthis)
+    {
+        Vec2((EE.Vec2*)pthis);
+        Vec2((EE.Vec2*)((byte*)pthis + 8));
+        return pthis;
+    }
     internal static EE.Rect* setLU(EE.Rect* rect, float x, float y, float w, float h)
     {
         set((EE.Vec2*)rect, x, y - h);
@@ -1476,6 +1497,14 @@ internal unsafe partial class Module1
     {
         Vec2((EE.Vec2*)((byte*)pthis + 4));
         set(pthis, r, x, y);
+        return pthis;
+    }
+    internal static EE.Ball* set(EE.Ball* ball, float r, EE.Vec* pos)
+    {
+        float* p = (float*)pos;
+        *(float*)ball = r;
+        set((EE.Vec*)((byte*)ball + 4), p[0], p[1], p[2]);
+        var pthis = ball;
         return pthis;
     }
     internal static EE.Ball* Ball(EE.Ball* pthis, float r, EE.Vec* pos)
@@ -2236,6 +2265,10 @@ internal unsafe partial class Module1
     {
         clear((EE._List*)pthis);
     }
+    internal static void clear(EE._List* pthis)
+    {
+        ListClear(pthis);
+    }
     internal static EE.Game.Param* set(EE.Game.Param* pthis, EE.Game.Param* b)
     {
         *(int*)pthis = *(int*)b;
@@ -2244,6 +2277,24 @@ internal unsafe partial class Module1
         set((EE.Game.Param.ValueData*)((byte*)pthis + 20), (EE.Game.Param.ValueData*)((byte*)b + 20));
         var alloc = pthis;
         return alloc;
+    }
+    internal static EE.Game.Param.ValueData* set(EE.Game.Param.ValueData* pthis, EE.Game.Param.ValueData* b)
+    {
+        // The first 16 bytes hold the numeric value and are copied as they are; the Str16 at byte
+        // 16 is copied through the engine.
+        for (int i = 0; i < 4; i++)
+        {
+            *((int*)pthis + i) = *((int*)b + i);
+        }
+        Str16Set((EE.Str16*)((byte*)pthis + 16), (EE.Str16*)((byte*)b + 16));
+        var alloc = pthis;
+        return alloc;
+    }
+    internal static void del(EE.Game.Param* pthis)
+    {
+        // The name is the Str16 at byte 8 and the value the ValueData at 20, as set copies them.
+        Str16Del((EE.Str16*)((byte*)pthis + 8));
+        del((EE.Game.Param.ValueData*)((byte*)pthis + 20));
     }
     internal static void* destruct(EE.Game.Param* pthis, uint flag)
     {
@@ -2259,6 +2310,18 @@ internal unsafe partial class Module1
     {
         // The only thing owned inside ValueData is the Str16 at byte 16.
         Str16Del((EE.Str16*)((byte*)pthis + 16));
+    }
+    internal static void del(EE.Material* pthis)
+    {
+        MaterialDel(pthis);
+    }
+    internal static void del(EE.MeshPart* pthis)
+    {
+        MeshPartClear(pthis);
+    }
+    internal static void del(EE.Game.ObjParams* pthis)
+    {
+        ObjParamsClear(pthis);
     }
     internal static void* destruct(EE.Game.ObjParams* pthis, uint flag)
     {
@@ -2298,6 +2361,10 @@ internal unsafe partial class Module1
     {
         clear((EE._Memx*)pthis);
     }
+    internal static void clear(EE._Memx* pthis)
+    {
+        MemxDel(pthis);
+    }
     internal static uint* elm(EE.MemcUInt* pthis, int i)
     {
         // This reinterprets the generic element as a uint. Each index-table entry is 4 bytes.
@@ -2335,6 +2402,13 @@ internal unsafe partial class Module1
     internal static EE.Game.ChrContainer* init(EE.Game.ChrContainer* pthis, int block_elms)
     {
         init((EE.ChrMemx*)pthis, block_elms);
+        return pthis;
+    }
+    internal static EE.ChrMemx* init(EE.ChrMemx* pthis, int block_elms)
+    {
+        // The container is emptied first; its Memb at 0 keeps the block element count at byte 4.
+        clear(pthis);
+        *(int*)((byte*)pthis + 4) = block_elms;
         return pthis;
     }
     internal static EE.Game.Chr* elm(EE.ChrMemx* pthis, int i)
@@ -2443,6 +2517,9 @@ internal unsafe partial class Module1
         initCast();
         return (EE.ChrMemxBase*)pthis;
     }
+    internal static void initCast()
+    {
+    }
     internal static void OnDrop()
     {
         // These engine callbacks fetch the managed singleton on each call, so the Instance
@@ -2467,6 +2544,12 @@ internal unsafe partial class Module1
     {
         var pthis = FenviTro.Game.Instance;
         pthis.InitPre();
+    }
+    [return: MarshalAs(UnmanagedType.U1)]
+    internal static bool Init()
+    {
+        var pthis = FenviTro.Game.Instance;
+        return pthis.Init();
     }
     internal static void Shut()
     {

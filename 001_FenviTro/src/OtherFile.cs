@@ -1,24 +1,39 @@
+using System;
+using System.Runtime.InteropServices;
 using Welvinex;
 using Welvinex.Res;
 namespace FenviTro
 {
-    /// <summary>
-    /// Holds no state; the constructor does nothing.
-    /// </summary>
     public class PakSet
     {
-        public PakSet()
+        internal unsafe EE.PakSet* paks;
+
+        public unsafe PakSet()
         {
-            
+            paks = Native.Paks;
+        }
+
+        /// <summary>
+        /// Adds the archive at path to the files the engine reads from.
+        /// </summary>
+        public unsafe void Add(string path)
+        {
+            IntPtr lVal0 = Marshal.StringToHGlobalAnsi(path);
+            Native.execPakSetAdd(paks, (sbyte*)(void*)lVal0);
+            Marshal.FreeHGlobal(lVal0);
         }
     }
 
-    /// <summary>
-    /// Holds no state or behaviour.
-    /// </summary>
     public class Keyboard
     {
-        public Keyboard(){}
+        internal unsafe EE.Keyboard* kb;
+
+        public unsafe Keyboard(){ kb = Native.Kb; }
+
+        /// <summary>
+        /// True in the frame the key went down.
+        /// </summary>
+        public unsafe bool IsPushed(KeyboardButtons key) { return Module1.isHit(kb, (EE.KB_BUTTON)key); }
     }
 
 }

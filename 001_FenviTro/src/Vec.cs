@@ -14,6 +14,10 @@ namespace FenviTro
         /// Keeps the pointer as given, with no copy.
         /// </summary>
         internal unsafe Vec(EE.Vec* v) { this.vec = v; }
+        /// <summary>
+        /// Allocates a native vector of its own, which Dispose frees.
+        /// </summary>
+        public unsafe Vec(float x, float y, float z) { this.vec = Module1.set((EE.Vec*)EE.@new((uint)sizeof(EE.Vec)), x, y, z); }
 
         public unsafe float X { get { return vec->x; } set { vec->x = value; } }
         public unsafe float Y { get { return vec->y; } set { vec->y = value; } }

@@ -49,11 +49,11 @@ namespace FenviTroTest {
 		}
 
 		public override bool Update() {
-			if (Kb.IsPushed (KeyboardButtons.ESC))
+			if (Kb.IsPushed (KeyboardButtons.Escape))
 				return false;
 
 			// The camera distance is kept between 0.1 and 100.
-			Cam.Handle (0.1f, 100, CameraHandleFlags.MOUSE);
+			Cam.Handle (0.1f, 100, CameraHandleFlags.Zoom | CameraHandleFlags.Rotate);
 			// The world is refreshed around the new camera target after the mouse has moved it, so
 			// that area stays loaded.
 			World.Update (Cam.At);

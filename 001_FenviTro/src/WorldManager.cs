@@ -1,0 +1,46 @@
+using System;
+using System.Runtime.InteropServices;
+
+namespace FenviTro
+{
+	public partial class WorldManager
+	{
+		internal unsafe EE.Game.WorldManager* world = Native.World;
+
+		public unsafe void Init()
+		{
+			Native.execWorldInit(world);
+		}
+
+		/// <summary>
+		/// Starts the named world, a path under IOPath; false when there is none.
+		/// </summary>
+		public unsafe bool New(string world)
+		{
+			IntPtr lVal0 = Marshal.StringToHGlobalAnsi(world);
+			bool b0 = Native.execWorldNew(this.world, (sbyte*)(void*)lVal0);
+			Marshal.FreeHGlobal(lVal0);
+			return b0;
+		}
+
+		/// <summary>
+		/// Keeps the area around pos loaded; the engine takes its x and z.
+		/// </summary>
+		public unsafe void Update(Vec pos)
+		{
+			EE.Vec2 xz;
+			Module1.XZ(pos.vec, &xz);
+			Native.execWorldUpdate(world, &xz);
+		}
+
+		public unsafe void Draw()
+		{
+			Native.execWorldDraw(world);
+		}
+
+		private unsafe void releaseWorldManagerResources()
+		{
+			Native.execWorldDel(world);
+		}
+	}
+}
