@@ -23,14 +23,14 @@ public static unsafe partial class Native
 	public static EE.PakSet* Paks = (EE.PakSet*)EE.@new((uint)sizeof(EE.PakSet));
 	public static EE.Game.WorldManager* World = (EE.Game.WorldManager*)EE.@new((uint)sizeof(EE.Game.WorldManager));
 	/// <summary>The astros that the sky draws; the sun is the first.</summary>
-	public static readonly List<IntPtr> Astros = new List<IntPtr>();
+	static readonly List<IntPtr> Astros = new List<IntPtr>();
 	public static EE.Astro* Sun = execAstroNew();
 	public static bool astrosDraw = true;
 	/// <summary>The data path (IOPath) that resources and worlds are looked up under.</summary>
 	public static char* DataPath = NewText("");
 	/// <summary>Archive paths added to the PakSet; no archive is read.</summary>
-	public static readonly List<string> PakPaths = new List<string>();
-	public static string WorldName;
+	static readonly List<string> PakPaths = new List<string>();
+	static string WorldName;
 
 	static List<string> frame = new List<string>(), lastFrame = new List<string>();
 	static bool windowUp;
