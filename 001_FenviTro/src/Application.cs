@@ -8,6 +8,10 @@ namespace FenviTro
         internal static Application Instance;
         internal unsafe EE.Application* app = Native.App;
         /// <summary>
+        /// Sets Instance; Module1's OnDrop reaches the application through it.
+        /// </summary>
+        public Application() { Instance = this; }
+        /// <summary>
         /// The window's title.
         /// </summary>
         public unsafe string Name
@@ -27,10 +31,10 @@ namespace FenviTro
         internal void OnDrop() { Dropped?.Invoke(); }
         public event EmptyDelegate Dropped;
         /// <summary>
-        /// Disposes the shared Instance, not necessarily this object; does nothing while Instance
-        /// is null.
+        /// Clears the shared Instance, then disposes the object that it held, not necessarily this
+        /// one; does nothing while Instance is null.
         /// </summary>
-        void DisplLock() { Instance?.Dispose(); }
+        void DisplLock() { Application held = Instance; Instance = null; held?.Dispose(); }
         protected virtual void Dispose([MarshalAsAttribute(UnmanagedType.U1)] bool disposing)
         {
             if (disposing) DisplLock();

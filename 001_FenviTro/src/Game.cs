@@ -19,7 +19,7 @@ namespace FenviTro
 		/// </summary>
 		unsafe void nativeEntryPoint(void* module)
 		{
-			Native.execRun(module, Module1.InitPre, Module1.Init, Module1.Update, Module1.Draw, Module1.Shut, Module1.OnLost, Module1.OnReset);
+			Native.execRun(module, Module1.InitPre, Module1.Init, Module1.Update, Module1.Draw, Module1.Shut, Module1.OnDrop, Module1.OnLost, Module1.OnReset);
 		}
 	}
 }

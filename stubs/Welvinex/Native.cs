@@ -35,6 +35,7 @@ public static unsafe partial class Native
 	static List<string> frame = new List<string>(), lastFrame = new List<string>();
 	static bool windowUp;
 	static Func<bool> lost, reset;
+	static Action drop;
 	static IntPtr ansiTemp;
 
 	/// <summary>Adds a line to the frame being drawn.</summary>
@@ -54,8 +55,9 @@ public static unsafe partial class Native
 	/// The main loop: InitPre, the window, Init (false ends the run), then each frame the keyboard,
 	/// the timer, Update (false ends the run), Draw and the printed frame; Shut last.
 	/// </summary>
-	public static void execRun(void* module, Action initPre, Func<bool> init, Func<bool> update, Action draw, Action shut, Func<bool> onLost, Func<bool> onReset)
+	public static void execRun(void* module, Action initPre, Func<bool> init, Func<bool> update, Action draw, Action shut, Action onDrop, Func<bool> onLost, Func<bool> onReset)
 	{
+		drop = onDrop;
 		lost = onLost;
 		reset = onReset;
 		initPre();
@@ -85,8 +87,15 @@ public static unsafe partial class Native
 		{
 			shut();
 			windowUp = false;
+			drop = null;
 		}
 	}
+
+	/// <summary>
+	/// Stands for files dropped on the window: runs the drop callback that the running loop was
+	/// handed; does nothing when no loop is running.
+	/// </summary>
+	public static void Drop() { drop?.Invoke(); }
 
 	static void PrintWindow()
 	{

@@ -77,5 +77,17 @@ namespace FenviTro.Tests
 			TestGame game = new TestGame { Frames = 2, OnUpdate = g => g.D.Mode(100, 50) };
 			Assert.Contains(" 100x50", TestGame.RunPrinted(game));
 		}
+
+		[Fact]
+		public void DropRaisesDroppedAndDisposeReturns()
+		{
+			int dropped = 0;
+			TestGame game = new TestGame { Frames = 1, OnUpdate = g => Native.Drop() };
+			game.OnInit = g => g.App.Dropped += () => dropped++;
+			TestGame.RunPrinted(game);
+			Native.Drop();
+			Assert.Equal(1, dropped);
+			game.App.Dispose();
+		}
 	}
 }
