@@ -199,6 +199,7 @@ namespace FenviTro
 			if (((long)objPtr0) != 0)
 			{
 				Native.execAstroDelete(objPtr0, 1u);
+				astro = null;
 			}
 			return;
 		}

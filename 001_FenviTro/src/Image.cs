@@ -77,6 +77,7 @@ namespace FenviTro
 			if (((long)objPtr0) != 0)
 			{
 				Native.execImageDelete(objPtr0, 1u);
+				image = null;
 			}
 			return;
 		}

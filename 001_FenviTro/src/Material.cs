@@ -35,6 +35,7 @@ namespace FenviTro
 			if (((long)objPtr0) != 0)
 			{
 				Native.execMaterialDelete(objPtr0, 1u);
+				mat = null;
 			}
 			return;
 		}

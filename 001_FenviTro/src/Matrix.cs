@@ -103,6 +103,7 @@ namespace FenviTro
             unsafe
             {
                 EE.delete(matrix);
+                matrix = null;
             }
         }
         protected virtual void Dispose([MarshalAsAttribute(UnmanagedType.U1)] bool disposing)
@@ -112,10 +113,9 @@ namespace FenviTro
         public void Dispose() { Dispose(true); GC.SuppressFinalize(this); }
 
         /// <summary>
-        /// Every get makes a new wrapper over the same EE.Matrix.I pointer, so calls that change
-        /// the returned matrix write into that shared storage.
+        /// Every get makes a new matrix of its own, a copy of EE.Matrix.I, which Dispose frees.
         /// </summary>
-        public static unsafe Matrix Identity { get { Matrix m = null; m = new Matrix(EE.Matrix.I); return m; } }
+        public static unsafe Matrix Identity { get { Matrix m = null; m = new Matrix((EE.Matrix*)EE.@new((uint)sizeof(EE.Matrix))); *m.matrix = *EE.Matrix.I; return m; } }
         /// <summary>
         /// Passes the native pointer straight to EE.Draw.SetMatrix; mat must not be null.
         /// </summary>

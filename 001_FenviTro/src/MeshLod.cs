@@ -28,6 +28,7 @@ namespace FenviTro
 			if (((long)objPtr0) != 0)
 			{
 				Native.execMeshLodDelete(objPtr0, 1u);
+				lod = null;
 			}
 			return;
 		}

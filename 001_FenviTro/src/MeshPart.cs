@@ -57,6 +57,7 @@ namespace FenviTro
 			if (((long)objPtr0) != 0)
 			{
 				Native.execMeshPartDelete(objPtr0, 1u);
+				part = null;
 			}
 			return;
 		}

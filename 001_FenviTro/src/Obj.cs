@@ -82,6 +82,7 @@ namespace FenviTro
 				if (((long)objPtr0) != 0)
 				{
 					Native.execObjDelete(objPtr0, 1u);
+					obj = null;
 				}
 			}
 			return;

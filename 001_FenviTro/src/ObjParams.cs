@@ -32,6 +32,7 @@ namespace FenviTro
 			if (((long)objPtr0) != 0)
 			{
 				Native.execObjParamsDelete(objPtr0, 1u);
+				@params = null;
 			}
 			return;
 		}

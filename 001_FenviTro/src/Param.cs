@@ -107,6 +107,7 @@ namespace FenviTro
 			if (((long)objPtr0) != 0)
 			{
 				Native.execParamDelete(objPtr0, 1u);
+				param = null;
 			}
 			return;
 		}

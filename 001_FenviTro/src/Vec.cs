@@ -109,8 +109,9 @@ namespace FenviTro
         {
             unsafe
             {
-                // Frees the native vector, but vec still holds the old address afterwards.
+                // Frees the native vector and clears vec, so a second Dispose frees nothing.
                 EE.delete(vec);
+                vec = null;
             }
         }
         protected virtual void Dispose([MarshalAsAttribute(UnmanagedType.U1)] bool disposing)

@@ -45,7 +45,18 @@ namespace FenviTro.Tests
 				Near(-1, 1, 2, v.Mul(m));
 				Near(1, 1, 1, v.Div(m, true));
 			}
-			finally { m.ToIdentity(); }
+			finally { m.Dispose(); }
+		}
+
+		[Fact]
+		public void IdentityIsAMatrixOfItsOwnAndDisposeFreesOnce()
+		{
+			Matrix a = Matrix.Identity, b = Matrix.Identity;
+			a.SetPos(new Vec(1, 2, 3));
+			Near(0, 0, 0, b.Position);
+			a.Dispose(); a.Dispose(); b.Dispose();
+			Vec v = new Vec(1, 2, 3);
+			v.Dispose(); v.Dispose();
 		}
 
 		[Fact]
@@ -65,7 +76,7 @@ namespace FenviTro.Tests
 				Near(3, m.AvgScale());
 				Near(7, 8, 9, m.Position);
 			}
-			finally { m.ToIdentity(); }
+			finally { m.Dispose(); }
 		}
 
 		[Fact]

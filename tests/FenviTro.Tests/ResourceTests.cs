@@ -37,6 +37,7 @@ namespace FenviTro.Tests
 			Assert.Equal(3, Image.Cache("gfx/pic.png").Width);
 			Image missing = Image.Cache("gfx/missing.png");
 			Assert.Equal(new[] { 0, 0 }, new[] { missing.Width, missing.Height });
+			missing.Dispose(); missing.Dispose();
 		}
 
 		[Fact]
@@ -54,6 +55,7 @@ namespace FenviTro.Tests
 			Assert.Equal(1, astro.Pos.Z);
 			Assert.Equal(3u, astro.ImageColor.B);
 			Assert.Equal(3, astro.Image.Width);
+			astro.Dispose(); astro.Dispose();
 		}
 	}
 }
