@@ -615,8 +615,7 @@ internal unsafe partial class Module1
     /// </summary>
     internal static void* @new(uint __unnamed000, void* where)
     {
-        var alloc = where;
-        return alloc;
+        return where;
     }
     internal static void delete(void* ptr, void* where)
     {
@@ -712,8 +711,7 @@ internal unsafe partial class Module1
         c[1] = green;
         c[2] = blue;
         c[3] = alpha;
-        var pthis = color;
-        return pthis;
+        return color;
     }
     internal static EE.Color* Color(EE.Color* pthis)
     {
@@ -877,64 +875,49 @@ internal unsafe partial class Module1
         {
             result = max;
         }
+        else if (x <= min)
+        {
+            result = min;
+        }
         else
         {
-            int result1;
-            if (x <= min)
-            {
-                result1 = min;
-            }
-            else
-            {
-                result1 = x;
-            }
-            result = result1;
+            result = x;
         }
         return result;
     }
     internal static float Mid(float x, float min, float max)
     {
-        float result1;
+        float result;
         if (x >= max)
         {
-            result1 = max;
+            result = max;
+        }
+        else if (x <= min)
+        {
+            result = min;
         }
         else
         {
-            float result2;
-            if (x <= min)
-            {
-                result2 = min;
-            }
-            else
-            {
-                result2 = x;
-            }
-            result1 = result2;
+            result = x;
         }
-        return result1;
+        return result;
     }
     internal static double Mid(double x, double min, double max)
     {
-        double result1;
+        double result;
         if (x >= max)
         {
-            result1 = max;
+            result = max;
+        }
+        else if (x <= min)
+        {
+            result = min;
         }
         else
         {
-            double result2;
-            if (x <= min)
-            {
-                result2 = min;
-            }
-            else
-            {
-                result2 = x;
-            }
-            result1 = result2;
+            result = x;
         }
-        return result1;
+        return result;
     }
     internal static float Avg(float x, float y)
     {
@@ -967,18 +950,9 @@ internal unsafe partial class Module1
     [return: MarshalAs(UnmanagedType.U1)]
     internal static bool Negative(float* x)
     {
-        bool result;
         // This tests the raw sign bit, not "x < 0". So -0.0 and a NaN with its sign bit set both
         // count as negative, and +0.0 does not.
-        if (((uint)*(int*)x >> 31) != 0)
-        {
-            result = true;
-        }
-        else
-        {
-            result = false;
-        }
-        return result;
+        return ((uint)*(int*)x >> 31) != 0;
     }
     [return: MarshalAs(UnmanagedType.U1)]
     internal static bool Any(float* x)
@@ -1010,8 +984,7 @@ internal unsafe partial class Module1
         float* v = (float*)vec2;
         v[0] = x;
         v[1] = y;
-        var pthis = vec2;
-        return pthis;
+        return vec2;
     }
     internal static EE.Vec2* Vec2(EE.Vec2* pthis)
     {
@@ -1028,8 +1001,7 @@ internal unsafe partial class Module1
         v[2] = r;
         v[1] = r;
         v[0] = r;
-        var pthis = vec;
-        return pthis;
+        return vec;
     }
     internal static EE.Vec* set(EE.Vec* vec, float x, float y, float z)
     {
@@ -1037,8 +1009,7 @@ internal unsafe partial class Module1
         v[0] = x;
         v[1] = y;
         v[2] = z;
-        var pthis = vec;
-        return pthis;
+        return vec;
     }
     /// <summary>
     /// The update is component by component, so vec and v may point at the same Vec. add(a, a)
@@ -1051,8 +1022,7 @@ internal unsafe partial class Module1
         a[0] = a[0] + b[0];
         a[1] = a[1] + b[1];
         a[2] = a[2] + b[2];
-        var pthis = vec;
-        return pthis;
+        return vec;
     }
     internal static EE.Vec* sub(EE.Vec* vec, EE.Vec* v)
     {
@@ -1061,8 +1031,7 @@ internal unsafe partial class Module1
         a[0] = a[0] - b[0];
         a[1] = a[1] - b[1];
         a[2] = a[2] - b[2];
-        var pthis = vec;
-        return pthis;
+        return vec;
     }
     internal static EE.Vec* chs(EE.Vec* vec, EE.Vec* v)
     {
@@ -1070,15 +1039,13 @@ internal unsafe partial class Module1
         // negates in place.
         float* b = (float*)v;
         Vec(vec, -b[0], -b[1], -b[2]);
-        var pthis = vec;
-        return pthis;
+        return vec;
     }
     internal static EE.Vec2* XZ(EE.Vec* vec, EE.Vec2* dest)
     {
         float* v = (float*)vec;
         Vec2(dest, v[0], v[2]);
-        var pthis = dest;
-        return pthis;
+        return dest;
     }
     [return: MarshalAs(UnmanagedType.U1)]
     internal static bool any(EE.Vec* vec)
@@ -1154,8 +1121,7 @@ internal unsafe partial class Module1
         int* v = (int*)vec;
         v[1] = i;
         v[0] = i;
-        var pthis = vec;
-        return pthis;
+        return vec;
     }
     internal static EE.VecI2* VecI2(EE.VecI2* pthis)
     {
@@ -1176,7 +1142,7 @@ internal unsafe partial class Module1
     {
         // The cast truncates toward zero, so 2.7 gives 2 and -2.7 gives -2. Values outside the int
         // range follow C#'s unchecked conversion rules, not clamping.
-        return (int)(double)x;
+        return (int)x;
     }
     internal static int Trunc(double x)
     {
@@ -1330,28 +1296,24 @@ internal unsafe partial class Module1
         // The position Vec of a Matrix is at byte 36, after the 36-byte Matrix3. move shifts only
         // that position.
         add((EE.Vec*)((byte*)mtrx + 36), v);
-        var pthis = mtrx;
-        return pthis;
+        return mtrx;
     }
     internal static EE.Matrix* unmove(EE.Matrix* mtrx, EE.Vec* v)
     {
         sub((EE.Vec*)((byte*)mtrx + 36), v);
-        var pthis = mtrx;
-        return pthis;
+        return mtrx;
     }
     internal static EE.Matrix* mul(EE.Matrix* mtrx, EE.Matrix* matrix)
     {
         // The product is written back into mtrx, which is also the first input.
         mul(mtrx, matrix, mtrx);
-        var pthis = mtrx;
-        return pthis;
+        return mtrx;
     }
     internal static EE.Matrix* add(EE.Matrix* mtrx, EE.Vec* move)
     {
         // Adding a Vec to a Matrix translates it. Orientation and scale are untouched.
         Module1.move(mtrx, move);
-        var pthis = mtrx;
-        return pthis;
+        return mtrx;
     }
     internal static EE.Matrix* Matrix(EE.Matrix* mtrx)
     {
@@ -1398,8 +1360,7 @@ internal unsafe partial class Module1
     {
         set((EE.Vec2*)rect, min_x, min_y);
         set((EE.Vec2*)((byte*)rect + 8), max_x, max_y);
-        var pthis = rect;
-        return pthis;
+        return rect;
     }
     internal static EE.Rect* Rect(EE.Rect* pthis)
     {
@@ -1411,8 +1372,7 @@ internal unsafe partial class Module1
     {
         set((EE.Vec2*)rect, x, y - h);
         set((EE.Vec2*)((byte*)rect + 8), x + w, y);
-        var pthis = rect;
-        return pthis;
+        return rect;
     }
     internal static EE.Rect_LU* Rect_LU(EE.Rect_LU* pthis, float x, float y, float w, float h)
     {
@@ -1473,8 +1433,7 @@ internal unsafe partial class Module1
     {
         set((EE.Vec2*)edge, x0, y0);
         set((EE.Vec2*)((byte*)edge + 8), x1, y1);
-        var pthis = edge;
-        return pthis;
+        return edge;
     }
     internal static EE.Box* setCenterPosR(EE.Box* box, float r, EE.Vec* pos)
     {
@@ -1483,15 +1442,13 @@ internal unsafe partial class Module1
         float* p = (float*)pos;
         set((EE.Vec*)box, p[0] - r, p[1] - r, p[2] - r);
         set((EE.Vec*)((byte*)box + 12), p[0] + r, p[1] + r, p[2] + r);
-        var pthis = box;
-        return pthis;
+        return box;
     }
     internal static EE.Circle* set(EE.Circle* circle, float r, float x, float y)
     {
         *(float*)circle = r;
         set((EE.Vec2*)((byte*)circle + 4), x, y);
-        var pthis = circle;
-        return pthis;
+        return circle;
     }
     internal static EE.Circle* Circle(EE.Circle* pthis, float r, float x, float y)
     {
@@ -1504,8 +1461,7 @@ internal unsafe partial class Module1
         float* p = (float*)pos;
         *(float*)ball = r;
         set((EE.Vec*)((byte*)ball + 4), p[0], p[1], p[2]);
-        var pthis = ball;
-        return pthis;
+        return ball;
     }
     internal static EE.Ball* Ball(EE.Ball* pthis, float r, EE.Vec* pos)
     {
@@ -1966,17 +1922,8 @@ internal unsafe partial class Module1
     [return: MarshalAs(UnmanagedType.U1)]
     internal static bool notEmpty(EE.Mshr* pthis)
     {
-        bool result;
         // A Mshr is empty only when both the vertex count and the index count are zero.
-        if (vtxs(pthis) == 0 && inds(pthis) == 0)
-        {
-            result = false;
-        }
-        else
-        {
-            result = true;
-        }
-        return result;
+        return vtxs(pthis) != 0 || inds(pthis) != 0;
     }
     internal static int vtxs(EE.Mshr* pthis)
     {
@@ -1991,21 +1938,12 @@ internal unsafe partial class Module1
     [return: MarshalAs(UnmanagedType.U1)]
     internal static bool notEmpty(EE.MeshBase* pthis)
     {
-        bool result;
         // A MeshBase counts as empty only when the four counters at bytes 0, 64, 88 and 116 are
         // all zero.
-        if (*(int*)pthis == 0 &&
-            *(int*)((byte*)pthis + 64) == 0 &&
-            *(int*)((byte*)pthis + 88) == 0 &&
-            *(int*)((byte*)pthis + 116) == 0)
-        {
-            result = false;
-        }
-        else
-        {
-            result = true;
-        }
-        return result;
+        return *(int*)pthis != 0 ||
+            *(int*)((byte*)pthis + 64) != 0 ||
+            *(int*)((byte*)pthis + 88) != 0 ||
+            *(int*)((byte*)pthis + 116) != 0;
     }
     internal static void clear(EE.MeshBase* pthis)
     {
@@ -2028,18 +1966,9 @@ internal unsafe partial class Module1
     [return: MarshalAs(UnmanagedType.U1)]
     internal static bool notEmpty(EE.MeshPart* pthis)
     {
-        bool result;
         // A MeshPart is a MeshBase at 0 followed by a Mshr at 144, the MeshBase size. The part is
         // non-empty if either of them is.
-        if (!notEmpty((EE.MeshBase*)pthis) && !notEmpty((EE.Mshr*)((byte*)pthis + 144)))
-        {
-            result = false;
-        }
-        else
-        {
-            result = true;
-        }
-        return result;
+        return notEmpty((EE.MeshBase*)pthis) || notEmpty((EE.Mshr*)((byte*)pthis + 144));
     }
     internal static EE.Material* material(EE.MeshPart* pthis, int i)
     {
@@ -2075,17 +2004,8 @@ internal unsafe partial class Module1
     [return: MarshalAs(UnmanagedType.U1)]
     internal static bool valid(EE.PhysicsClass* pthis)
     {
-        bool result;
         // The physics object counts as created when the int at byte 1040 is nonzero.
-        if (*(int*)((byte*)pthis + 1040) != 0)
-        {
-            result = true;
-        }
-        else
-        {
-            result = false;
-        }
-        return result;
+        return *(int*)((byte*)pthis + 1040) != 0;
     }
     [return: MarshalAs(UnmanagedType.U1)]
     internal static bool controller(EE.PhysicsClass* pthis)
@@ -2122,59 +2042,23 @@ internal unsafe partial class Module1
     [return: MarshalAs(UnmanagedType.U1)]
     internal static bool flag(byte x)
     {
-        bool result;
         // flag, flag2, flag4 and flag8 each test one bit, 0 through 3, of a state byte.
-        if ((x & 0x1) != 0)
-        {
-            result = true;
-        }
-        else
-        {
-            result = false;
-        }
-        return result;
+        return (x & 0x1) != 0;
     }
     [return: MarshalAs(UnmanagedType.U1)]
     internal static bool flag2(byte x)
     {
-        bool result;
-        if ((x & 0x2) != 0)
-        {
-            result = true;
-        }
-        else
-        {
-            result = false;
-        }
-        return result;
+        return (x & 0x2) != 0;
     }
     [return: MarshalAs(UnmanagedType.U1)]
     internal static bool flag4(byte x)
     {
-        bool result;
-        if ((x & 0x4) != 0)
-        {
-            result = true;
-        }
-        else
-        {
-            result = false;
-        }
-        return result;
+        return (x & 0x4) != 0;
     }
     [return: MarshalAs(UnmanagedType.U1)]
     internal static bool flag8(byte x)
     {
-        bool result;
-        if ((x & 0x8) != 0)
-        {
-            result = true;
-        }
-        else
-        {
-            result = false;
-        }
-        return result;
+        return (x & 0x8) != 0;
     }
     [return: MarshalAs(UnmanagedType.U1)]
     internal static bool isPressed(EE.Keyboard* pthis, EE.KB_BUTTON x)
@@ -2224,42 +2108,38 @@ internal unsafe partial class Module1
         clear(pthis);
         if ((flag & 0x1u) != 0u)
         {
-            delete((void*)pthis);
+            delete(pthis);
         }
         // The same address is returned whether or not it was freed, so after bit 0 it must not be
         // used.
-        var alloc = (void*)pthis;
-        return alloc;
+        return pthis;
     }
     internal static void* destruct(EE.Material* pthis, uint flag)
     {
         del(pthis);
         if ((flag & 0x1u) != 0u)
         {
-            delete((void*)pthis);
+            delete(pthis);
         }
-        var alloc = (void*)pthis;
-        return alloc;
+        return pthis;
     }
     internal static void* destruct(EE.MeshPart* pthis, uint flag)
     {
         del(pthis);
         if ((flag & 0x1u) != 0u)
         {
-            delete((void*)pthis);
+            delete(pthis);
         }
-        var alloc = (void*)pthis;
-        return alloc;
+        return pthis;
     }
     internal static void* destruct(EE.MeshLod* pthis, uint flag)
     {
         clear(pthis);
         if ((flag & 0x1u) != 0u)
         {
-            delete((void*)pthis);
+            delete(pthis);
         }
-        var alloc = (void*)pthis;
-        return alloc;
+        return pthis;
     }
     internal static void clear(EE.MeshPartList* pthis)
     {
@@ -2275,8 +2155,7 @@ internal unsafe partial class Module1
         *(int*)((byte*)pthis + 4) = *(int*)((byte*)b + 4);
         Str16Set((EE.Str16*)((byte*)pthis + 8), (EE.Str16*)((byte*)b + 8));
         set((EE.Game.Param.ValueData*)((byte*)pthis + 20), (EE.Game.Param.ValueData*)((byte*)b + 20));
-        var alloc = pthis;
-        return alloc;
+        return pthis;
     }
     internal static EE.Game.Param.ValueData* set(EE.Game.Param.ValueData* pthis, EE.Game.Param.ValueData* b)
     {
@@ -2287,8 +2166,7 @@ internal unsafe partial class Module1
             *((int*)pthis + i) = *((int*)b + i);
         }
         Str16Set((EE.Str16*)((byte*)pthis + 16), (EE.Str16*)((byte*)b + 16));
-        var alloc = pthis;
-        return alloc;
+        return pthis;
     }
     internal static void del(EE.Game.Param* pthis)
     {
@@ -2301,10 +2179,9 @@ internal unsafe partial class Module1
         del(pthis);
         if ((flag & 0x1u) != 0u)
         {
-            delete((void*)pthis);
+            delete(pthis);
         }
-        var alloc = (void*)pthis;
-        return alloc;
+        return pthis;
     }
     internal static void del(EE.Game.Param.ValueData* pthis)
     {
@@ -2328,10 +2205,9 @@ internal unsafe partial class Module1
         del(pthis);
         if ((flag & 0x1u) != 0u)
         {
-            delete((void*)pthis);
+            delete(pthis);
         }
-        var alloc = (void*)pthis;
-        return alloc;
+        return pthis;
     }
     internal static void* destruct(EE.Game.Obj* pthis, uint flag)
     {
@@ -2339,10 +2215,9 @@ internal unsafe partial class Module1
         ObjDel(pthis);
         if ((flag & 0x1u) != 0u)
         {
-            delete((void*)pthis);
+            delete(pthis);
         }
-        var alloc = (void*)pthis;
-        return alloc;
+        return pthis;
     }
     internal static EE.Game.ChrInput* ChrInput(EE.Game.ChrInput* pthis)
     {
@@ -2386,8 +2261,7 @@ internal unsafe partial class Module1
     internal static EE.MeshPartList* set(EE.MeshPartList* pthis, EE.MeshPart* data, int elms, bool* @is, [MarshalAs(UnmanagedType.U1)] bool keep_cur)
     {
         set((EE._List*)pthis, data, elms, @is, keep_cur);
-        var list = pthis;
-        return list;
+        return pthis;
     }
     internal static int elms(EE.Game.ChrContainer* pthis)
     {
@@ -2426,10 +2300,9 @@ internal unsafe partial class Module1
         ChrDel(chr);
         if ((flag & 0x1u) != 0u)
         {
-            delete((void*)chr);
+            delete(chr);
         }
-        var alloc = (void*)chr;
-        return alloc;
+        return chr;
     }
     [return: MarshalAs(UnmanagedType.U1)]
     internal static bool FlagHas(uint flags, uint f)
@@ -2440,55 +2313,47 @@ internal unsafe partial class Module1
     internal static EE.Image* init(EE.Image* elm)
     {
         // This zeroes exactly the 76-byte native Image. The size must track the native struct.
-        Zero((void*)elm, 76u);
-        var final = elm;
-        return final;
+        Zero(elm, 76u);
+        return elm;
     }
     internal static EE.VtxBuf* init(EE.VtxBuf* elm)
     {
-        Zero((void*)elm, 20u);
-        var final = elm;
-        return final;
+        Zero(elm, 20u);
+        return elm;
     }
     internal static EE.IndBuf* init(EE.IndBuf* elm)
     {
-        Zero((void*)elm, 16u);
-        var final = elm;
-        return final;
+        Zero(elm, 16u);
+        return elm;
     }
     internal static EE.Mshr* init(EE.Mshr* elm)
     {
-        Zero((void*)elm, 60u);
-        var final = elm;
-        return final;
+        Zero(elm, 60u);
+        return elm;
     }
     internal static EE.MeshBase* init(EE.MeshBase* elm)
     {
-        Zero((void*)elm, 144u);
-        var final = elm;
-        return final;
+        Zero(elm, 144u);
+        return elm;
     }
     internal static EE.MeshPart* init(EE.MeshPart* elm)
     {
         // 312 bytes is the MeshPart size, also used as the ListSet element size and the Base
         // stride. All three must agree.
-        Zero((void*)elm, 312u);
-        var final = elm;
-        return final;
+        Zero(elm, 312u);
+        return elm;
     }
     internal static EE.MeshLod* init(EE.MeshLod* elm)
     {
         // This zeroes the 12-byte MeshLod: its count and data pointer.
-        Zero((void*)elm, 12u);
-        var final = elm;
-        return final;
+        Zero(elm, 12u);
+        return elm;
     }
     internal static EE.Mesh* init(EE.Mesh* elm)
     {
         // This zeroes the 56-byte native Mesh.
-        Zero((void*)elm, 56u);
-        var final = elm;
-        return final;
+        Zero(elm, 56u);
+        return elm;
     }
     internal static int strcpy_s(NativeTypes.CharArray32* _Dest, sbyte* _Source)
     {
@@ -2498,18 +2363,15 @@ internal unsafe partial class Module1
     }
     internal static EE.Game.ObjContainer* objContainer(EE.Game.ChrContainer* pthis)
     {
-        EE.Game.ObjContainer* result;
         // castToBase runs initCast before the pointer is reinterpreted. The container is then
         // treated as an ObjContainer at the same address.
-        EE.ChrMemxBase* memx = castToBase((EE.ChrMemx*)pthis);
-        result = (EE.Game.ObjContainer*)memx;
-        return result;
+        return (EE.Game.ObjContainer*)castToBase((EE.ChrMemx*)pthis);
     }
     internal static EE._List* set(EE._List* pthis, EE.MeshPart* data, int elms, bool* @is, [MarshalAs(UnmanagedType.U1)] bool keep_cur)
     {
         // 312 is the byte size of each MeshPart element. The data pointer and the is flags are
         // passed to ListSet unchanged.
-        return ListSet(pthis, (void*)data, elms, 312, @is, keep_cur);
+        return ListSet(pthis, data, elms, 312, @is, keep_cur);
     }
     internal static EE.ChrMemxBase* castToBase(EE.ChrMemx* pthis)
     {
@@ -2524,49 +2386,41 @@ internal unsafe partial class Module1
     {
         // These engine callbacks fetch the managed singleton on each call, so the Instance
         // properties must be set before the engine can invoke them.
-        var pthis = FenviTro.Application.Instance;
-        pthis.OnDrop();
+        FenviTro.Application.Instance.OnDrop();
     }
     [return: MarshalAs(UnmanagedType.U1)]
     internal static bool OnLost()
     {
         // The bool result goes straight back to the engine as a one-byte value.
-        var pthis = FenviTro.Display.Instance;
-        return pthis.OnLost();
+        return FenviTro.Display.Instance.OnLost();
     }
     [return: MarshalAs(UnmanagedType.U1)]
     internal static bool OnReset()
     {
-        var pthis = FenviTro.Display.Instance;
-        return pthis.OnReset();
+        return FenviTro.Display.Instance.OnReset();
     }
     internal static void InitPre()
     {
-        var pthis = FenviTro.Game.Instance;
-        pthis.InitPre();
+        FenviTro.Game.Instance.InitPre();
     }
     [return: MarshalAs(UnmanagedType.U1)]
     internal static bool Init()
     {
-        var pthis = FenviTro.Game.Instance;
-        return pthis.Init();
+        return FenviTro.Game.Instance.Init();
     }
     internal static void Shut()
     {
-        var pthis = FenviTro.Game.Instance;
-        pthis.Shut();
+        FenviTro.Game.Instance.Shut();
     }
     [return: MarshalAs(UnmanagedType.U1)]
     internal static bool Update()
     {
         // Update's return value is handed back to the engine unchanged. Game.Update decides what
         // true and false mean for the loop.
-        var pthis = FenviTro.Game.Instance;
-        return pthis.Update();
+        return FenviTro.Game.Instance.Update();
     }
     internal static void Draw()
     {
-        var pthis = FenviTro.Game.Instance;
-        pthis.Draw();
+        FenviTro.Game.Instance.Draw();
     }
 }
