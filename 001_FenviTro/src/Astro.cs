@@ -11,8 +11,7 @@ namespace FenviTro
 		{
 			get
 			{
-				bool b0 = Native.astrosDraw;
-				return b0;
+				return Native.astrosDraw;
 			}
 			set
 			{
@@ -23,8 +22,7 @@ namespace FenviTro
 		{
 			get
 			{
-				bool b0 = astro->draw;
-				return b0;
+				return astro->draw;
 			}
 			set
 			{
@@ -35,8 +33,7 @@ namespace FenviTro
 		{
 			get
 			{
-				bool b0 = astro->blend;
-				return b0;
+				return astro->blend;
 			}
 			set
 			{
@@ -50,8 +47,7 @@ namespace FenviTro
 		{
 			get
 			{
-				byte b0 = astro->glow;
-				return b0;
+				return astro->glow;
 			}
 			set
 			{
@@ -62,8 +58,7 @@ namespace FenviTro
 		{
 			get
 			{
-				float f0 = astro->size;
-				return f0;
+				return astro->size;
 			}
 			set
 			{
@@ -78,9 +73,7 @@ namespace FenviTro
 		{
 			get
 			{
-				Vec objPtr0;
-				objPtr0 = (new Vec(&(astro->pos)));
-				return objPtr0;
+				return new Vec(&astro->pos);
 			}
 			set
 			{
@@ -91,9 +84,7 @@ namespace FenviTro
 		{
 			get
 			{
-				Color objPtr0;
-				objPtr0 = (new Color(&(astro->imageColor)));
-				return objPtr0;
+				return new Color(&astro->imageColor);
 			}
 			set
 			{
@@ -108,9 +99,7 @@ namespace FenviTro
 		{
 			get
 			{
-				Image objPtr0;
-				objPtr0 = (new Image(astro->image));
-				return objPtr0;
+				return new Image(astro->image);
 			}
 			// Stores only the pointer, and a null value throws.
 			set
@@ -122,17 +111,14 @@ namespace FenviTro
 		{
 			get
 			{
-				Vec objPtr0;
-				objPtr0 = (new Vec(&(astro->lightColor)));
-				return objPtr0;
+				return new Vec(&astro->lightColor);
 			}
 		}
 		public unsafe float VolumentricAmount
 		{
 			get
 			{
-				float f0 = astro->volumentricAmount;
-				return f0;
+				return astro->volumentricAmount;
 			}
 			set
 			{
@@ -143,8 +129,7 @@ namespace FenviTro
 		{
 			get
 			{
-				float f0 = astro->volumentricExponent;
-				return f0;
+				return astro->volumentricExponent;
 			}
 			set
 			{
@@ -155,8 +140,7 @@ namespace FenviTro
 		{
 			get
 			{
-				float f0 = astro->volumentricSteam;
-				return f0;
+				return astro->volumentricSteam;
 			}
 			set
 			{
@@ -170,7 +154,6 @@ namespace FenviTro
 			{
 				releaseAstroResources();
 			}
-			return;
 		}
 		public void Dispose()
 		{
@@ -181,12 +164,10 @@ namespace FenviTro
 		/// Asks the engine for a new astro, one of the astros it draws, with its defaults.
 		/// </summary>
 		public unsafe Astro()
-			: base()
 		{
 			astro = Native.execAstroNew();
 		}
 		internal unsafe Astro(EE.Astro* a)
-			: base()
 		{
 			astro = a;
 		}
@@ -195,13 +176,11 @@ namespace FenviTro
 		/// </summary>
 		private unsafe void releaseAstroResources()
 		{
-			EE.Astro* objPtr0 = astro;
-			if (((long)objPtr0) != 0)
+			if (astro != null)
 			{
-				Native.execAstroDelete(objPtr0, 1u);
+				Native.execAstroDelete(astro, 1u);
 				astro = null;
 			}
-			return;
 		}
 	}
 }

@@ -1,4 +1,5 @@
 using System;
+using System.Runtime.InteropServices;
 namespace FenviTro
 {
 	/// <summary>
@@ -11,30 +12,26 @@ namespace FenviTro
 		{
 			get
 			{
-				int res0 = Native.execImageWidth(image);
-				return res0;
+				return Native.execImageWidth(image);
 			}
 		}
 		public unsafe int Height
 		{
 			get
 			{
-				int res0 = Native.execImageHeight(image);
-				return res0;
+				return Native.execImageHeight(image);
 			}
 		}
 		public unsafe int Depth
 		{
 			get
 			{
-				int res0 = Native.execImageDepth(image);
-				return res0;
+				return Native.execImageDepth(image);
 			}
 		}
 		public unsafe void Draw(float x, float y, float w, float h)
 		{
 			Native.execImageDraw(image, x, y, w, h);
-			return;
 		}
 		internal unsafe EE.Image* image;
 		/// <summary>
@@ -47,7 +44,6 @@ namespace FenviTro
 			{
 				releaseImageResources();
 			}
-			return;
 		}
 		public void Dispose()
 		{
@@ -59,13 +55,12 @@ namespace FenviTro
 		/// </summary>
 		public static unsafe Image Cache(string name)
 		{
-			IntPtr lVal0 = System.Runtime.InteropServices.Marshal.StringToHGlobalAnsi(name);
-			EE.Image* res0 = Welvinex.Res.Images.Get((sbyte*)((void*)lVal0));
-			System.Runtime.InteropServices.Marshal.FreeHGlobal(lVal0);
-			return new Image(res0);
+			IntPtr ansi = Marshal.StringToHGlobalAnsi(name);
+			EE.Image* image = Welvinex.Res.Images.Get((sbyte*)(void*)ansi);
+			Marshal.FreeHGlobal(ansi);
+			return new Image(image);
 		}
 		internal unsafe Image(EE.Image* img)
-			: base()
 		{
 			image = img;
 		}
@@ -73,13 +68,11 @@ namespace FenviTro
 		{
 			// The native dispose runs first because the delete below frees the memory it works on.
 			Native.execImageDispose(image);
-			EE.Image* objPtr0 = image;
-			if (((long)objPtr0) != 0)
+			if (image != null)
 			{
-				Native.execImageDelete(objPtr0, 1u);
+				Native.execImageDelete(image, 1u);
 				image = null;
 			}
-			return;
 		}
 	}
 }

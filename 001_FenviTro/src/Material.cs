@@ -14,7 +14,6 @@ namespace FenviTro
 			{
 				releaseMatResources();
 			}
-			return;
 		}
 		public void Dispose()
 		{
@@ -22,7 +21,6 @@ namespace FenviTro
 			GC.SuppressFinalize(this);
 		}
 		internal unsafe Material(EE.Material* m)
-			: base()
 		{
 			mat = m;
 		}
@@ -31,29 +29,24 @@ namespace FenviTro
 		/// </summary>
 		private unsafe void releaseMatResources()
 		{
-			EE.Material* objPtr0 = mat;
-			if (((long)objPtr0) != 0)
+			if (mat != null)
 			{
-				Native.execMaterialDelete(objPtr0, 1u);
+				Native.execMaterialDelete(mat, 1u);
 				mat = null;
 			}
-			return;
 		}
 		public unsafe Vec Ambient
 		{
 			get
 			{
-				Vec objPtr0;
-				objPtr0 = (new Vec(mat->ambient));
-				return objPtr0;
+				return new Vec(mat->ambient);
 			}
 		}
 		public unsafe float Specular
 		{
 			get
 			{
-				float f0 = mat->specular;
-				return f0;
+				return mat->specular;
 			}
 			set
 			{
@@ -64,8 +57,7 @@ namespace FenviTro
 		{
 			get
 			{
-				float f0 = mat->subSurfaceScattering;
-				return f0;
+				return mat->subSurfaceScattering;
 			}
 			set
 			{
@@ -76,8 +68,7 @@ namespace FenviTro
 		{
 			get
 			{
-				float f0 = mat->glow;
-				return f0;
+				return mat->glow;
 			}
 			set
 			{
@@ -88,8 +79,7 @@ namespace FenviTro
 		{
 			get
 			{
-				float f0 = mat->rough;
-				return f0;
+				return mat->rough;
 			}
 			set
 			{
@@ -100,8 +90,7 @@ namespace FenviTro
 		{
 			get
 			{
-				float f0 = mat->bump;
-				return f0;
+				return mat->bump;
 			}
 			set
 			{
@@ -112,8 +101,7 @@ namespace FenviTro
 		{
 			get
 			{
-				float f0 = mat->texScale;
-				return f0;
+				return mat->texScale;
 			}
 			set
 			{
@@ -124,8 +112,7 @@ namespace FenviTro
 		{
 			get
 			{
-				float f0 = mat->detScale;
-				return f0;
+				return mat->detScale;
 			}
 			set
 			{
@@ -136,8 +123,7 @@ namespace FenviTro
 		{
 			get
 			{
-				float f0 = mat->detPower;
-				return f0;
+				return mat->detPower;
 			}
 			set
 			{
@@ -148,8 +134,7 @@ namespace FenviTro
 		{
 			get
 			{
-				float f0 = mat->reflect;
-				return f0;
+				return mat->reflect;
 			}
 			set
 			{
@@ -160,8 +145,7 @@ namespace FenviTro
 		{
 			get
 			{
-				bool b0 = mat->cull;
-				return b0;
+				return mat->cull;
 			}
 			set
 			{
@@ -176,8 +160,7 @@ namespace FenviTro
 		{
 			get
 			{
-				MaterialTechnique e0 = ((MaterialTechnique)(mat->technique));
-				return ((MaterialTechnique)e0);
+				return (MaterialTechnique)mat->technique;
 			}
 			set
 			{
@@ -192,9 +175,7 @@ namespace FenviTro
 		{
 			get
 			{
-				Image objPtr0;
-				objPtr0 = (new Image(mat->diffuse));
-				return objPtr0;
+				return new Image(mat->diffuse);
 			}
 			// Stores only the pointer. A null value throws when value.image is read. The image
 			// must stay alive as long as the material uses it.
@@ -207,9 +188,7 @@ namespace FenviTro
 		{
 			get
 			{
-				Image objPtr0;
-				objPtr0 = (new Image(mat->normal));
-				return objPtr0;
+				return new Image(mat->normal);
 			}
 			set
 			{
@@ -220,9 +199,7 @@ namespace FenviTro
 		{
 			get
 			{
-				Image objPtr0;
-				objPtr0 = (new Image(mat->detail));
-				return objPtr0;
+				return new Image(mat->detail);
 			}
 			set
 			{
@@ -233,9 +210,7 @@ namespace FenviTro
 		{
 			get
 			{
-				Image objPtr0;
-				objPtr0 = (new Image(mat->macro));
-				return objPtr0;
+				return new Image(mat->macro);
 			}
 			set
 			{
@@ -246,9 +221,7 @@ namespace FenviTro
 		{
 			get
 			{
-				Image objPtr0;
-				objPtr0 = (new Image(mat->reflection));
-				return objPtr0;
+				return new Image(mat->reflection);
 			}
 			set
 			{
@@ -259,9 +232,7 @@ namespace FenviTro
 		{
 			get
 			{
-				Image objPtr0;
-				objPtr0 = (new Image(mat->lightMap));
-				return objPtr0;
+				return new Image(mat->lightMap);
 			}
 			set
 			{
@@ -271,12 +242,10 @@ namespace FenviTro
 		public unsafe void Reset()
 		{
 			Native.execMaterialReset(mat);
-			return;
 		}
 		public unsafe void Validate()
 		{
 			Native.execMaterialValidate(mat);
-			return;
 		}
 	}
 }

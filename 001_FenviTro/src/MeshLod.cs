@@ -10,7 +10,6 @@ namespace FenviTro
 			{
 				releaseMeshLodResources();
 			}
-			return;
 		}
 		public void Dispose()
 		{
@@ -24,13 +23,11 @@ namespace FenviTro
 		private unsafe void releaseMeshLodResources()
 		{
 			Native.execMeshLodDispose(lod);
-			EE.MeshLod* objPtr0 = lod;
-			if (((long)objPtr0) != 0)
+			if (lod != null)
 			{
-				Native.execMeshLodDelete(objPtr0, 1u);
+				Native.execMeshLodDelete(lod, 1u);
 				lod = null;
 			}
-			return;
 		}
 	}
 }

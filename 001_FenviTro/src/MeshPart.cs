@@ -9,25 +9,22 @@ namespace FenviTro
 			get
 			{
 				// char* is 16-bit in C#, so the name is read as a null-terminated wide string.
-				char* cStr1 = part->Name.name;
-				string str0 = new System.String(cStr1);
-				return str0;
+				return new string(part->Name.name);
 			}
 			// The ANSI copy made by StringToHGlobalAnsi is freed right after the call, so the
 			// native setter must copy it.
 			set
 			{
-				char* cStr1 = ((char*)((void*)System.Runtime.InteropServices.Marshal.StringToHGlobalAnsi(value)));
-				Native.execStr16SetAnsi(&(part->Name), cStr1);
-				Native.globalFree(((void*)cStr1));
+				char* ansi = (char*)(void*)Marshal.StringToHGlobalAnsi(value);
+				Native.execStr16SetAnsi(&part->Name, ansi);
+				Native.globalFree(ansi);
 			}
 		}
 		public unsafe bool Is
 		{
 			get
 			{
-				bool b0 = Native.execMeshPartIs(part);
-				return b0;
+				return Native.execMeshPartIs(part);
 			}
 		}
 		internal unsafe EE.MeshPart* part;
@@ -37,7 +34,6 @@ namespace FenviTro
 			{
 				releaseMeshPartResources();
 			}
-			return;
 		}
 		public void Dispose()
 		{
@@ -45,7 +41,6 @@ namespace FenviTro
 			GC.SuppressFinalize(this);
 		}
 		internal unsafe MeshPart(EE.MeshPart* p)
-			: base()
 		{
 			part = p;
 		}
@@ -53,13 +48,11 @@ namespace FenviTro
 		{
 			// Disposes the part before deleting it, because the delete frees that memory.
 			Native.execMeshPartDispose(part);
-			EE.MeshPart* objPtr0 = part;
-			if (((long)objPtr0) != 0)
+			if (part != null)
 			{
-				Native.execMeshPartDelete(objPtr0, 1u);
+				Native.execMeshPartDelete(part, 1u);
 				part = null;
 			}
-			return;
 		}
 	}
 }

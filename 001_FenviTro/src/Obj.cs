@@ -9,12 +9,10 @@ namespace FenviTro
 	{
 		internal unsafe EE.Game.Obj* obj;
 		public unsafe Obj()
-			: base()
 		{
 			obj = null;
 		}
 		internal unsafe Obj(EE.Game.Obj* o)
-			: base()
 		{
 			obj = o;
 		}
@@ -26,8 +24,7 @@ namespace FenviTro
 		{
 			get
 			{
-				Vec objPtr0 = null;
-				return objPtr0;
+				return null;
 			}
 			set
 			{
@@ -37,8 +34,7 @@ namespace FenviTro
 		{
 			get
 			{
-				Matrix objPtr0 = null;
-				return objPtr0;
+				return null;
 			}
 			set
 			{
@@ -50,7 +46,6 @@ namespace FenviTro
 			{
 				releaseObjResources();
 			}
-			return;
 		}
 		public void Dispose()
 		{
@@ -59,41 +54,32 @@ namespace FenviTro
 		}
 		public unsafe virtual void Create(ObjParams @params)
 		{
-			return;
 		}
 		public unsafe virtual bool Update()
 		{
-			bool res0 = true;
-			return res0;
+			return true;
 		}
 		public unsafe virtual uint DrawPrepare()
 		{
-			uint u0 = 0u;
-			return u0;
+			return 0u;
 		}
 		/// <summary>
 		/// Deletes the native object only when this wrapper was built around a non-null pointer.
 		/// </summary>
 		private unsafe void releaseObjResources()
 		{
-			if (((long)obj) != 0)
+			if (obj != null)
 			{
-				EE.Game.Obj* objPtr0 = obj;
-				if (((long)objPtr0) != 0)
-				{
-					Native.execObjDelete(objPtr0, 1u);
-					obj = null;
-				}
+				Native.execObjDelete(obj, 1u);
+				obj = null;
 			}
-			return;
 		}
 	}
 	public partial class WorldManager : IDisposable
 	{
 		public WorldManager SetObjType(List<Obj> container, int objType)
 		{
-			WorldManager objPtr0 = this;
-			return objPtr0;
+			return this;
 		}
 		protected virtual void Dispose(bool disposing)
 		{
@@ -101,7 +87,6 @@ namespace FenviTro
 			{
 				releaseWorldManagerResources();
 			}
-			return;
 		}
 		public void Dispose()
 		{
@@ -109,7 +94,6 @@ namespace FenviTro
 			GC.SuppressFinalize(this);
 		}
 		public WorldManager()
-			: base()
 		{
 		}
 	}

@@ -14,7 +14,6 @@ namespace FenviTro
 			{
 				releaseObjParamsResources();
 			}
-			return;
 		}
 		public void Dispose()
 		{
@@ -22,19 +21,16 @@ namespace FenviTro
 			GC.SuppressFinalize(this);
 		}
 		internal unsafe ObjParams(EE.Game.ObjParams* p)
-			: base()
 		{
 			@params = p;
 		}
 		private unsafe void releaseObjParamsResources()
 		{
-			EE.Game.ObjParams* objPtr0 = @params;
-			if (((long)objPtr0) != 0)
+			if (@params != null)
 			{
-				Native.execObjParamsDelete(objPtr0, 1u);
+				Native.execObjParamsDelete(@params, 1u);
 				@params = null;
 			}
-			return;
 		}
 	}
 }

@@ -12,8 +12,7 @@ namespace FenviTro
 		{
 			get
 			{
-				ParamType e0 = ((ParamType)(param->type));
-				return ((ParamType)e0);
+				return (ParamType)param->type;
 			}
 			// Writes only the type field. ChangeType goes through native code instead.
 			set
@@ -27,46 +26,36 @@ namespace FenviTro
 			// do not round-trip.
 			get
 			{
-				EE.Str16* targetPtr1 = &(param->name);
-				sbyte* res0 = Native.execStr16GetAnsi(targetPtr1);
-				string str0 = new System.String(res0);
-				return str0;
+				return new string(Native.execStr16GetAnsi(&param->name));
 			}
 			// FreeHGlobal matches StringToHGlobalAnsi, and it runs right after the call, so
 			// execStr16Set must copy the text.
 			set
 			{
-				IntPtr lVal0 = System.Runtime.InteropServices.Marshal.StringToHGlobalAnsi(value);
-				EE.Str16* targetPtr1 = &(param->name);
-				sbyte* param1 = ((sbyte*)((void*)lVal0));
-				Native.execStr16Set(targetPtr1, param1);
-				System.Runtime.InteropServices.Marshal.FreeHGlobal(lVal0);
+				IntPtr ansi = Marshal.StringToHGlobalAnsi(value);
+				Native.execStr16Set(&param->name, (sbyte*)(void*)ansi);
+				Marshal.FreeHGlobal(ansi);
 			}
 		}
 		internal unsafe EE.Game.Param* param;
 		public unsafe bool AsBool()
 		{
-			bool b0 = Native.execParamAsBool(param);
-			return b0;
+			return Native.execParamAsBool(param);
 		}
 		public unsafe int AsInt()
 		{
-			int res0 = Native.execParamAsInt(param);
-			return res0;
+			return Native.execParamAsInt(param);
 		}
 		public unsafe float AsFloat()
 		{
-			float f0 = Native.execParamAsFloat(param);
-			return f0;
+			return Native.execParamAsFloat(param);
 		}
 		/// <summary>
 		/// Reads a null-terminated 16-bit string, unlike Name, which goes through ANSI.
 		/// </summary>
 		public unsafe string AsString()
 		{
-			char* cStr1 = Native.execParamAsString(param);
-			string str0 = new System.String(cStr1);
-			return str0;
+			return new string(Native.execParamAsString(param));
 		}
 		/// <summary>
 		/// Returns this so calls can be chained, as ChangeType does.
@@ -74,14 +63,12 @@ namespace FenviTro
 		public unsafe Param ClearValue()
 		{
 			Native.execParamClearValue(param);
-			Param objPtr0 = this;
-			return objPtr0;
+			return this;
 		}
 		public unsafe Param ChangeType(ParamType type)
 		{
 			Native.execParamChangeType(param, ((EE.Game.PARAM_TYPE)type));
-			Param objPtr0 = this;
-			return objPtr0;
+			return this;
 		}
 		protected virtual unsafe void Dispose(bool disposing)
 		{
@@ -89,7 +76,6 @@ namespace FenviTro
 			{
 				releaseParamResources();
 			}
-			return;
 		}
 		public void Dispose()
 		{
@@ -97,19 +83,16 @@ namespace FenviTro
 			GC.SuppressFinalize(this);
 		}
 		internal unsafe Param(EE.Game.Param* p)
-			: base()
 		{
 			param = p;
 		}
 		private unsafe void releaseParamResources()
 		{
-			EE.Game.Param* objPtr0 = param;
-			if (((long)objPtr0) != 0)
+			if (param != null)
 			{
-				Native.execParamDelete(objPtr0, 1u);
+				Native.execParamDelete(param, 1u);
 				param = null;
 			}
-			return;
 		}
 	}
 }
