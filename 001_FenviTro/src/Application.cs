@@ -19,9 +19,9 @@ namespace FenviTro
             get { return new string(Module1.name(app)); }
             set
             {
-                IntPtr lVal0 = Marshal.StringToHGlobalAnsi(value);
-                Native.execAppName(app, (sbyte*)(void*)lVal0);
-                Marshal.FreeHGlobal(lVal0);
+                IntPtr ansi = Marshal.StringToHGlobalAnsi(value);
+                Native.execAppName(app, (sbyte*)(void*)ansi);
+                Marshal.FreeHGlobal(ansi);
             }
         }
         public unsafe AppFlags Flag { get { return (AppFlags)app->flag; } set { app->flag = (uint)value; } }

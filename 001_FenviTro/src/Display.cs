@@ -24,9 +24,9 @@ namespace FenviTro
 
 		public unsafe void Text(float x, float y, string text)
 		{
-			IntPtr lVal0 = Marshal.StringToHGlobalAnsi(text);
-			Native.execTextDraw(x, y, (sbyte*)(void*)lVal0);
-			Marshal.FreeHGlobal(lVal0);
+			IntPtr ansi = Marshal.StringToHGlobalAnsi(text);
+			Native.execTextDraw(x, y, (sbyte*)(void*)ansi);
+			Marshal.FreeHGlobal(ansi);
 		}
 
 		/// <summary>

@@ -1,3 +1,4 @@
+using System;
 using System.Runtime.InteropServices;
 
 namespace FenviTro
@@ -8,9 +9,9 @@ namespace FenviTro
 
 		unsafe void SetIOPath(string path)
 		{
-			System.IntPtr lVal0 = Marshal.StringToHGlobalAnsi(path);
-			Native.execDataPath((sbyte*)(void*)lVal0);
-			Marshal.FreeHGlobal(lVal0);
+			IntPtr ansi = Marshal.StringToHGlobalAnsi(path);
+			Native.execDataPath((sbyte*)(void*)ansi);
+			Marshal.FreeHGlobal(ansi);
 		}
 
 		/// <summary>

@@ -18,9 +18,9 @@ namespace FenviTro
         /// </summary>
         public unsafe void Add(string path)
         {
-            IntPtr lVal0 = Marshal.StringToHGlobalAnsi(path);
-            Native.execPakSetAdd(paks, (sbyte*)(void*)lVal0);
-            Marshal.FreeHGlobal(lVal0);
+            IntPtr ansi = Marshal.StringToHGlobalAnsi(path);
+            Native.execPakSetAdd(paks, (sbyte*)(void*)ansi);
+            Marshal.FreeHGlobal(ansi);
         }
     }
 

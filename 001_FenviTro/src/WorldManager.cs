@@ -17,10 +17,10 @@ namespace FenviTro
 		/// </summary>
 		public unsafe bool New(string world)
 		{
-			IntPtr lVal0 = Marshal.StringToHGlobalAnsi(world);
-			bool b0 = Native.execWorldNew(this.world, (sbyte*)(void*)lVal0);
-			Marshal.FreeHGlobal(lVal0);
-			return b0;
+			IntPtr ansi = Marshal.StringToHGlobalAnsi(world);
+			bool found = Native.execWorldNew(this.world, (sbyte*)(void*)ansi);
+			Marshal.FreeHGlobal(ansi);
+			return found;
 		}
 
 		/// <summary>
