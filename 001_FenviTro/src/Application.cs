@@ -34,10 +34,10 @@ namespace FenviTro
         /// Clears the shared Instance, then disposes the object that it held, not necessarily this
         /// one; does nothing while Instance is null.
         /// </summary>
-        void DisplLock() { Application held = Instance; Instance = null; held?.Dispose(); }
+        void releaseApplicationResources() { Application held = Instance; Instance = null; held?.Dispose(); }
         protected virtual void Dispose([MarshalAsAttribute(UnmanagedType.U1)] bool disposing)
         {
-            if (disposing) DisplLock();
+            if (disposing) releaseApplicationResources();
         }
         public void Dispose() { Dispose(true); GC.SuppressFinalize(this); }
     }

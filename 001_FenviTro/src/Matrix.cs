@@ -98,7 +98,7 @@ namespace FenviTro
         /// </summary>
         public unsafe void Draw(Color x_color, Color y_color, Color z_color) { ((EE.Matrix3*)matrix)->Draw((EE.Vec*)&matrix->_X, *x_color.color, *y_color.color, *z_color.color, true); }
 
-        void DisplLock()
+        void releaseMatrixResources()
         {
             unsafe
             {
@@ -108,7 +108,7 @@ namespace FenviTro
         }
         protected virtual void Dispose([MarshalAsAttribute(UnmanagedType.U1)] bool disposing)
         {
-            if (disposing) DisplLock();
+            if (disposing) releaseMatrixResources();
         }
         public void Dispose() { Dispose(true); GC.SuppressFinalize(this); }
 

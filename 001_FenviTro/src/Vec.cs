@@ -105,7 +105,7 @@ namespace FenviTro
         public unsafe void Draw(Color color, float r) { vec->Draw(*color.color, r); }
         public unsafe void DrawP(Color color, float r) { vec->DrawP(*color.color, r); }
 
-        void DisplLock()
+        void releaseVecResources()
         {
             unsafe
             {
@@ -118,7 +118,7 @@ namespace FenviTro
         {
             // Dispose(false) releases nothing, so the native memory goes only on an explicit
             // Dispose.
-            if (disposing) DisplLock();
+            if (disposing) releaseVecResources();
         }
         public void Dispose() { Dispose(true); GC.SuppressFinalize(this); }
     }
