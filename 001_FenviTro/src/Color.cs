@@ -25,7 +25,7 @@ namespace FenviTro
         /// </summary>
         public unsafe Color(byte r, byte g, byte b, byte a)
         {
-            color = Module1.Color((EE.Color*)EE.@new(4), r, g, b, a);
+            color = Module1.Color((EE.Color*)EE.@new((uint)sizeof(EE.Color)), r, g, b, a);
         }
 
        
@@ -35,26 +35,26 @@ namespace FenviTro
         /// </summary>
         public unsafe uint A
         {
-            get { return (uint) (*((byte*) this.color + 3)); }
-            set { *((sbyte*) this.color + 3) = (sbyte) value; }
+            get { return color->a; }
+            set { color->a = (byte) value; }
         }
 
         public unsafe uint R
         {
-            get { return (uint) *((byte*) this.color); }
-            set { *((sbyte*) this.color) = (sbyte) value; }
+            get { return color->r; }
+            set { color->r = (byte) value; }
         }
 
         public unsafe uint G
         {
-            get { return (uint) (*((byte*) this.color + 1)); }
-            set { *((sbyte*) this.color + 1) = (sbyte) value; }
+            get { return color->g; }
+            set { color->g = (byte) value; }
         }
 
         public unsafe uint B
         {
-            get { return (uint) (*((byte*) this.color + 2)); }
-            set { *((sbyte*) this.color + 2) = (sbyte) value; }
+            get { return color->b; }
+            set { color->b = (byte) value; }
         }
 
     }

@@ -115,7 +115,7 @@ namespace FenviTro
         /// <summary>
         /// Every get makes a new matrix of its own, a copy of EE.Matrix.I, which Dispose frees.
         /// </summary>
-        public static unsafe Matrix Identity { get { Matrix m = null; m = new Matrix((EE.Matrix*)EE.@new((uint)sizeof(EE.Matrix))); *m.matrix = *EE.Matrix.I; return m; } }
+        public static unsafe Matrix Identity { get { Matrix m = new Matrix((EE.Matrix*)EE.@new((uint)sizeof(EE.Matrix))); *m.matrix = *EE.Matrix.I; return m; } }
         /// <summary>
         /// Passes the native pointer straight to EE.Draw.SetMatrix; mat must not be null.
         /// </summary>

@@ -73,7 +73,7 @@ namespace FenviTro
         public static unsafe Vec operator /(Vec v1, float f) { v1.vec->x /= f; v1.vec->y /= f; v1.vec->z /= f; return v1; }
 
         /*Normalize vector*/
-        public static Vec operator !(Vec v1) { Vec v = null; v = v1; v.Normalize(); return v; }
+        public static Vec operator !(Vec v1) { v1.Normalize(); return v1; }
 
         /// <summary>
         /// The bool result is marshalled as a single byte.
