@@ -1,5 +1,4 @@
 using System;
-using System.Collections.Generic;
 namespace FenviTro
 {
 	/// <summary>
@@ -73,28 +72,6 @@ namespace FenviTro
 				Native.execObjDelete(obj, 1u);
 				obj = null;
 			}
-		}
-	}
-	public partial class WorldManager : IDisposable
-	{
-		public WorldManager SetObjType(List<Obj> container, int objType)
-		{
-			return this;
-		}
-		protected virtual void Dispose(bool disposing)
-		{
-			if (disposing)
-			{
-				releaseWorldManagerResources();
-			}
-		}
-		public void Dispose()
-		{
-			Dispose(true);
-			GC.SuppressFinalize(this);
-		}
-		public WorldManager()
-		{
 		}
 	}
 }

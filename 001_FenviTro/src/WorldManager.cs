@@ -1,9 +1,10 @@
 using System;
+using System.Collections.Generic;
 using System.Runtime.InteropServices;
 
 namespace FenviTro
 {
-	public partial class WorldManager
+	public class WorldManager : IDisposable
 	{
 		internal unsafe EE.Game.WorldManager* world = Native.World;
 
@@ -41,6 +42,26 @@ namespace FenviTro
 		private unsafe void releaseWorldManagerResources()
 		{
 			Native.execWorldDel(world);
+		}
+
+		public WorldManager SetObjType(List<Obj> container, int objType)
+		{
+			return this;
+		}
+		protected virtual void Dispose(bool disposing)
+		{
+			if (disposing)
+			{
+				releaseWorldManagerResources();
+			}
+		}
+		public void Dispose()
+		{
+			Dispose(true);
+			GC.SuppressFinalize(this);
+		}
+		public WorldManager()
+		{
 		}
 	}
 }
