@@ -613,7 +613,7 @@ internal unsafe partial class Module1
     /// This is a placement form. No memory is allocated; the caller's buffer is returned as the
     /// object's storage.
     /// </summary>
-    internal static void* @new(uint __unnamed000, void* where)
+    internal static void* @new(uint size, void* where)
     {
         return where;
     }
